@@ -47,6 +47,17 @@ namespace Setup5
 
 
 
+        #region "Private methods"
+
+        private void SetText()
+        {
+            message = "טרום הסרה לא בוצע.\r\n\r\nהפעל את התוכנה ובצע טרום הסרה, ולאחר מכן לחץ שוב על המשך.";
+        }
+
+        #endregion
+
+
+
         #region "Event Handler"
 
         private void button1_Click(object sender, EventArgs e)
@@ -62,6 +73,25 @@ namespace Setup5
             Size = pp;
             System.Drawing.Point p = new System.Drawing.Point(170, 32);
             header.Location = p;
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            core c = new core();
+            string installed = c.IsInstalledDriver();
+            if (installed == "false")
+            {
+                // Pre-removal was done: closing the window ends the program and the removal goes on.
+                Close();
+            }
+            else if (installed == "true")
+            {
+                MessageBox.Show(message);
+            }
+            else
+            {
+                MessageBox.Show("לא ניתן לבדוק את השירותים המותקנים במחשב.");
+            }
         }
 
         /// <summary>
