@@ -71,4 +71,14 @@ public class frmMainTests
             Assert.True(form.Controls["btn_step2"].Visible);
         }
     }
+
+    [Fact]
+    public void MouseDown_OnTheForm_HandsThePressOnWithoutThrowing()
+    {
+        using (frmMain form = Start())
+        {
+            MethodInfo onMouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            onMouseDown.Invoke(form, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0) });
+        }
+    }
 }
